@@ -8,7 +8,34 @@ internal static class Program
     {
         new Application(null, null);
         DataWorkspace workspace = Application.Current.CreateDataWorkspace();
-        Console.WriteLine("Started {0}: {1}, {2}", Application.Current.GetType().FullName,
-            workspace.ApplicationData.GetType().Name, workspace.WCF_RIA_ServiceData.GetType().Name);
+
+        AddNorth(workspace, new DateTime(2026, 12, 1, 8, 30, 0), "Receiving", false);
+        AddNorth(workspace, new DateTime(2026, 12, 2, 14, 0, 0), "Closed for stocktaking", true);
+        AddSouth(workspace, new DateTime(2026, 12, 3, 9, 15, 0), "Shipping", "Ana");
+        AddSouth(workspace, new DateTime(2026, 12, 4, 17, 45, 0), "Loading dock repaired", "Ben");
+        workspace.ApplicationData.SaveChanges();
+
+        DataWorkspace reader = Application.Current.CreateDataWorkspace();
+        foreach (NorthWarehouse north in reader.ApplicationData.NorthWarehouses)
+            Console.WriteLine("North {0}: {1:yyyy-MM-dd HH:mm} {2}{3}", north.Id, north.EntryDate, north.Status, north.Urgent ? " (urgent)" : "");
+        foreach (SouthWarehouse south in reader.ApplicationData.SouthWarehouses)
+            Console.WriteLine("South {0}: {1:yyyy-MM-dd HH:mm} {2} ({3})", south.Id, south.EffectiveDate, south.StatusMessage, south.Contact);
+    }
+
+    private static void AddNorth(DataWorkspace workspace, DateTime entryDate, string status, bool urgent)
+    {
+        NorthWarehouse north = workspace.ApplicationData.NorthWarehouses.AddNew();
+        north.EntryDate = entryDate;
+        north.Status = status;
+        north.Urgent = urgent;
+    }
+
+    private static void AddSouth(DataWorkspace workspace, DateTime effectiveDate, string statusMessage, string contact)
+    {
+        SouthWarehouse south = workspace.ApplicationData.SouthWarehouses.AddNew();
+        south.EffectiveDate = effectiveDate;
+        south.Active = true;
+        south.StatusMessage = statusMessage;
+        south.Contact = contact;
     }
 }
