@@ -20,6 +20,20 @@ internal static class Program
             Console.WriteLine("North {0}: {1:yyyy-MM-dd HH:mm} {2}{3}", north.Id, north.EntryDate, north.Status, north.Urgent ? " (urgent)" : "");
         foreach (SouthWarehouse south in reader.ApplicationData.SouthWarehouses)
             Console.WriteLine("South {0}: {1:yyyy-MM-dd HH:mm} {2} ({3})", south.Id, south.EffectiveDate, south.StatusMessage, south.Contact);
+
+        Console.WriteLine("Every status:");
+        foreach (WarehouseStatu status in reader.WCF_RIA_ServiceData.WarehouseStatus)
+            Print(status);
+        Console.WriteLine("South statuses:");
+        foreach (WarehouseStatu status in reader.WCF_RIA_ServiceData.GetAllStatusByWarehouse("South"))
+            Print(status);
+        Console.WriteLine("Status North 2:");
+        Print(reader.WCF_RIA_ServiceData.WarehouseStatus_Single(2, "North"));
+    }
+
+    private static void Print(WarehouseStatu status)
+    {
+        Console.WriteLine("  {0} {1}: {2:yyyy-MM-dd} {3}", status.Warehouse, status.ID, status.EffectiveDate, status.StatusMessage);
     }
 
     private static void AddNorth(DataWorkspace workspace, DateTime entryDate, string status, bool urgent)
