@@ -346,30 +346,19 @@ namespace Microsoft.LightSwitch.Details.Framework
         }
     }
 
-    public sealed class CreateQueryMethod<S, D, E>
+    // A query method of one data service; M is the kind of query.
+    public abstract class QueryMethod<S, D, E, M>
         where S : DataService<S, D>
         where D : DataServiceDetails<S, D>, new()
         where E : class
+        where M : QueryMethod<S, D, E, M>, new()
     {
-        private readonly D owner;
-        private readonly string name;
+        internal D Owner;
+        internal string Name;
 
-        private CreateQueryMethod(D owner, string name)
-        {
-            this.owner = owner;
-            this.name = name;
-        }
-
-        public MethodInvocation<S, D, IDataServiceQueryable<E>> CreateInvocation(params object[] args)
-        {
-            return new MethodInvocation<S, D, IDataServiceQueryable<E>>(
-                () => owner.Query<E, IDataServiceQueryable<E>>(name, args, false, results => new DataServiceQueryable<E>(results)));
-        }
-
-        // The query method of one data service.
         public struct Data
         {
-            internal CreateQueryMethod<S, D, E> Value;
+            internal M Value;
         }
 
         public sealed class Entry : DetailsSetEntry<S, D>
@@ -385,56 +374,35 @@ namespace Microsoft.LightSwitch.Details.Framework
 
             internal override object CreateItem(D owner)
             {
-                CreateQueryMethod<S, D, E> method = null;
-                stub((D d, ref Data data, object state) => method = data.Value ?? (data.Value = new CreateQueryMethod<S, D, E>(d, name)), owner, null);
+                M method = null;
+                stub((D d, ref Data data, object state) => method = data.Value ?? (data.Value = new M { Owner = d, Name = name }), owner, null);
                 return method;
             }
         }
     }
 
-    // A query that gives one entity by its key: <Set>_Single throws when none is found, <Set>_SingleOrDefault gives null.
-    public sealed class CreateScalarQueryMethod<S, D, E>
+    public sealed class CreateQueryMethod<S, D, E> : QueryMethod<S, D, E, CreateQueryMethod<S, D, E>>
         where S : DataService<S, D>
         where D : DataServiceDetails<S, D>, new()
         where E : class
     {
-        private readonly D owner;
-        private readonly string name;
-
-        private CreateScalarQueryMethod(D owner, string name)
+        public MethodInvocation<S, D, IDataServiceQueryable<E>> CreateInvocation(params object[] args)
         {
-            this.owner = owner;
-            this.name = name;
+            return new MethodInvocation<S, D, IDataServiceQueryable<E>>(
+                () => Owner.Query<E, IDataServiceQueryable<E>>(Name, args, false, results => new DataServiceQueryable<E>(results)));
         }
+    }
 
+    // A query that gives one entity by its key: <Set>_Single throws when none is found, <Set>_SingleOrDefault gives null.
+    public sealed class CreateScalarQueryMethod<S, D, E> : QueryMethod<S, D, E, CreateScalarQueryMethod<S, D, E>>
+        where S : DataService<S, D>
+        where D : DataServiceDetails<S, D>, new()
+        where E : class
+    {
         public MethodInvocation<S, D, E> CreateInvocation(params object[] args)
         {
-            return new MethodInvocation<S, D, E>(() => owner.Query<E, E>(name, args, true,
-                results => name.EndsWith("_SingleOrDefault") ? results.SingleOrDefault() : results.Single()));
-        }
-
-        public struct Data
-        {
-            internal CreateScalarQueryMethod<S, D, E> Value;
-        }
-
-        public sealed class Entry : DetailsSetEntry<S, D>
-        {
-            private readonly string name;
-            private readonly DetailsStub<D, Data> stub;
-
-            public Entry(string name, DetailsStub<D, Data> stub)
-            {
-                this.name = name;
-                this.stub = stub;
-            }
-
-            internal override object CreateItem(D owner)
-            {
-                CreateScalarQueryMethod<S, D, E> method = null;
-                stub((D d, ref Data data, object state) => method = data.Value ?? (data.Value = new CreateScalarQueryMethod<S, D, E>(d, name)), owner, null);
-                return method;
-            }
+            return new MethodInvocation<S, D, E>(() => Owner.Query<E, E>(Name, args, true,
+                results => Name.EndsWith("_SingleOrDefault") ? results.SingleOrDefault() : results.Single()));
         }
     }
 }
