@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Linq;
 using Xunit;
 
@@ -69,6 +70,27 @@ namespace LightSwitchApplication.Tests
             data.SaveChanges();
 
             Assert.Equal("Changed", Assert.Single(NewWorkspaceData().SouthWarehouses).StatusMessage);
+        }
+
+        [Fact]
+        public void ASaveKeepsWhatAnotherWorkspaceSavedAndIsRefusedForARowThatAnotherDeleted()
+        {
+            workspace.ApplicationData.NorthWarehouses.AddNew().Status = "Receiving";
+            workspace.ApplicationData.SaveChanges();
+            ApplicationData first = NewWorkspaceData(), second = NewWorkspaceData();
+            NorthWarehouse north = first.NorthWarehouses_Single(1);
+            second.NorthWarehouses_Single(1).Urgent = true;
+            second.SaveChanges();
+
+            north.Status = "Closed";
+            first.SaveChanges();
+            NorthWarehouse saved = NewWorkspaceData().NorthWarehouses_Single(1);
+            Assert.Equal(new object[] { "Closed", true }, new object[] { saved.Status, saved.Urgent });
+
+            north.Status = "Reopened";
+            second.NorthWarehouses_Single(1).Delete();
+            second.SaveChanges();
+            Assert.Throws<DBConcurrencyException>(() => first.SaveChanges());
         }
 
         [Fact]

@@ -72,19 +72,20 @@ namespace Microsoft.LightSwitch
                 entity.StoreRow = Activator.CreateInstance(entity.Implementation.GetType());
                 Table(table).Add(entity.StoreRow);
             }
-            CopyValues(entity.Implementation, entity.StoreRow);
+            // An update writes only the properties that were set, as a database UPDATE does: what another workspace saved stays.
+            CopyValues(entity.Implementation, entity.StoreRow, p => entity.State == EntityState.Added || entity.Changed.Contains(p.Name));
         }
 
         internal static object Copy(object row)
         {
             object copy = Activator.CreateInstance(row.GetType());
-            CopyValues(row, copy);
+            CopyValues(row, copy, p => true);
             return copy;
         }
 
-        private static void CopyValues(object from, object to)
+        private static void CopyValues(object from, object to, Func<PropertyInfo, bool> which)
         {
-            foreach (PropertyInfo property in from.GetType().GetProperties().Where(p => p.CanRead && p.CanWrite))
+            foreach (PropertyInfo property in from.GetType().GetProperties().Where(p => p.CanRead && p.CanWrite && which(p)))
                 property.SetValue(to, property.GetValue(from));
         }
     }
@@ -203,6 +204,8 @@ namespace Microsoft.LightSwitch.Details
                 {
                     if (!change.Hooks.CanChange(DataService, change.Entity.State))
                         throw new UnauthorizedAccessException(change.Entity.State + " in " + change.Set + " is not permitted.");
+                    if (IsIntrinsic && change.Entity.State == EntityState.Modified && !DataWorkspace.Store.Table(change.Set).Contains(change.Entity.StoreRow))
+                        throw new System.Data.DBConcurrencyException("A row of " + change.Set + " that was changed here has been deleted in another workspace.");
                     change.Hooks.Validate(DataService, change.Entity.Entity);
                 }
                 if (changes.Count > 0 && !IsIntrinsic)
@@ -218,6 +221,7 @@ namespace Microsoft.LightSwitch.Details
                     if (change.Entity.State == EntityState.Deleted)
                         Sets[change.Set].Remove(change.Entity);
                     change.Entity.State = EntityState.Unchanged;
+                    change.Entity.Changed.Clear();
                 }
                 return changes.Count;
             });

@@ -37,6 +37,7 @@ namespace Microsoft.LightSwitch.Details
         internal object Implementation;   // the implementation row; null while the entity stands alone
         internal object StoreRow;         // the intrinsic store's row that the entity was read from or saved to
         internal EntityState State;
+        internal readonly HashSet<string> Changed = new HashSet<string>();   // the properties set since the entity was read or saved
     }
 }
 
@@ -276,6 +277,7 @@ namespace Microsoft.LightSwitch.Details.Framework
 
         public sealed class Entry : DetailsSetEntry<E, D>
         {
+            private readonly string name;
             private readonly DetailsStub<D, Data> stub;
             private readonly Func<D, T> getImplementationValue;
             private readonly Action<D, T> setImplementationValue;
@@ -284,6 +286,7 @@ namespace Microsoft.LightSwitch.Details.Framework
             public Entry(string name, DetailsStub<D, Data> stub, Func<E, bool> computeIsReadOnly, Action<E, EntityValidationResultsBuilder> validate,
                 Func<D, T> getImplementationValue, Action<D, T> setImplementationValue, Action<E> onValueChanged)
             {
+                this.name = name;
                 this.stub = stub;
                 this.getImplementationValue = getImplementationValue;
                 this.setImplementationValue = setImplementationValue;
@@ -307,6 +310,7 @@ namespace Microsoft.LightSwitch.Details.Framework
                 else
                     stub((D d, ref Data data, object state) => data.Value = value, details, null);
                 onValueChanged(entity);
+                details.Changed.Add(name);
                 if (details.State == EntityState.Unchanged)
                     details.State = EntityState.Modified;
             }
