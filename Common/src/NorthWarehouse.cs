@@ -170,8 +170,7 @@ namespace LightSwitchApplication
                 {
                     get
                     {
-                        return base.GetItem((global::Microsoft.LightSwitch.Details.Framework.Base.DetailsSetEntry<NorthWarehouse, NorthWarehouse.DetailsClass>
-)NorthWarehouse.DetailsClass.PropertySetProperties.Id) as global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<NorthWarehouse, NorthWarehouse.DetailsClass, System.Int32
+                        return base.GetItem(NorthWarehouse.DetailsClass.PropertySetProperties.Id) as global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<NorthWarehouse, NorthWarehouse.DetailsClass, System.Int32
                         >;
                     }
                 }
@@ -182,8 +181,7 @@ namespace LightSwitchApplication
                 {
                     get
                     {
-                        return base.GetItem((global::Microsoft.LightSwitch.Details.Framework.Base.DetailsSetEntry<NorthWarehouse, NorthWarehouse.DetailsClass>
-)NorthWarehouse.DetailsClass.PropertySetProperties.EntryDate) as global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<NorthWarehouse, NorthWarehouse.DetailsClass, System.DateTime
+                        return base.GetItem(NorthWarehouse.DetailsClass.PropertySetProperties.EntryDate) as global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<NorthWarehouse, NorthWarehouse.DetailsClass, System.DateTime
                         >;
                     }
                 }
@@ -194,8 +192,7 @@ namespace LightSwitchApplication
                 {
                     get
                     {
-                        return base.GetItem((global::Microsoft.LightSwitch.Details.Framework.Base.DetailsSetEntry<NorthWarehouse, NorthWarehouse.DetailsClass>
-)NorthWarehouse.DetailsClass.PropertySetProperties.Status) as global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<NorthWarehouse, NorthWarehouse.DetailsClass, System.String
+                        return base.GetItem(NorthWarehouse.DetailsClass.PropertySetProperties.Status) as global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<NorthWarehouse, NorthWarehouse.DetailsClass, System.String
                         >;
                     }
                 }
@@ -206,8 +203,7 @@ namespace LightSwitchApplication
                 {
                     get
                     {
-                        return base.GetItem((global::Microsoft.LightSwitch.Details.Framework.Base.DetailsSetEntry<NorthWarehouse, NorthWarehouse.DetailsClass>
-)NorthWarehouse.DetailsClass.PropertySetProperties.Urgent) as global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<NorthWarehouse, NorthWarehouse.DetailsClass, System.Boolean
+                        return base.GetItem(NorthWarehouse.DetailsClass.PropertySetProperties.Urgent) as global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<NorthWarehouse, NorthWarehouse.DetailsClass, System.Boolean
                         >;
                     }
                 }

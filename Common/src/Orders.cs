@@ -122,8 +122,7 @@ namespace LightSwitchApplication
                 {
                     get
                     {
-                        return base.GetItem((global::Microsoft.LightSwitch.Details.Framework.Base.DetailsSetEntry<Orders, Orders.DetailsClass>
-)Orders.DetailsClass.PropertySetProperties.Id) as global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Orders, Orders.DetailsClass, System.Int32
+                        return base.GetItem(Orders.DetailsClass.PropertySetProperties.Id) as global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Orders, Orders.DetailsClass, System.Int32
                         >;
                     }
                 }

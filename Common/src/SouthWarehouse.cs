@@ -39,7 +39,7 @@ namespace LightSwitchApplication
         {
             get
             {
-                return ((LightSwitchApplication.DataWorkspace)(((Microsoft.LightSwitch.Details.Framework.Base.EntityDetails<SouthWarehouse, DetailsClass>)(this.Details)).EntitySet.Details.DataService.Details.DataWorkspace));
+                return ((LightSwitchApplication.DataWorkspace)(this.Details.EntitySet.Details.DataService.Details.DataWorkspace));
             }
         }
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -131,7 +131,7 @@ namespace LightSwitchApplication
 
             static DetailsClass()
             {
-                __SouthWarehouseEntry = new Entry(new Func<EntitySet<SouthWarehouse>, SouthWarehouse>(__SouthWarehouse_CreateNew), new Action<SouthWarehouse>(__SouthWarehouse_Created), new Func<SouthWarehouse, bool>(__SouthWarehouse_AllowSaveWithErrors));
+                __SouthWarehouseEntry = new Entry(__SouthWarehouse_CreateNew, __SouthWarehouse_Created, __SouthWarehouse_AllowSaveWithErrors);
                 Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<SouthWarehouse, DetailsClass, int>.Entry __idEntry = PropertySetProperties.Id;
             }
 
@@ -146,8 +146,7 @@ namespace LightSwitchApplication
 
             private static bool __SouthWarehouse_AllowSaveWithErrors(SouthWarehouse e)
             {
-                bool __result = false;
-                return __result;
+                return false;
             }
             public DetailsClass()
             {
@@ -256,8 +255,7 @@ namespace LightSwitchApplication
 
                 private static bool _Id_ComputeIsReadOnly(SouthWarehouse e)
                 {
-                    bool __result = false;
-                    return __result;
+                    return false;
                 }
 
                 private static void _Id_Validate(SouthWarehouse e, EntityValidationResultsBuilder r)
@@ -284,8 +282,7 @@ namespace LightSwitchApplication
 
                 private static bool _EffectiveDate_ComputeIsReadOnly(SouthWarehouse e)
                 {
-                    bool __result = false;
-                    return __result;
+                    return false;
                 }
 
                 private static void _EffectiveDate_Validate(SouthWarehouse e, EntityValidationResultsBuilder r)
@@ -312,8 +309,7 @@ namespace LightSwitchApplication
 
                 private static bool _Active_ComputeIsReadOnly(SouthWarehouse e)
                 {
-                    bool __result = false;
-                    return __result;
+                    return false;
                 }
 
                 private static void _Active_Validate(SouthWarehouse e, EntityValidationResultsBuilder r)
@@ -340,8 +336,7 @@ namespace LightSwitchApplication
 
                 private static bool _StatusMessage_ComputeIsReadOnly(SouthWarehouse e)
                 {
-                    bool __result = false;
-                    return __result;
+                    return false;
                 }
 
                 private static void _StatusMessage_Validate(SouthWarehouse e, EntityValidationResultsBuilder r)
@@ -368,8 +363,7 @@ namespace LightSwitchApplication
 
                 private static bool _Contact_ComputeIsReadOnly(SouthWarehouse e)
                 {
-                    bool __result = false;
-                    return __result;
+                    return false;
                 }
 
                 private static void _Contact_Validate(SouthWarehouse e, EntityValidationResultsBuilder r)
@@ -395,11 +389,11 @@ namespace LightSwitchApplication
 
                 static PropertySetProperties()
                 {
-                    Id = new Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<SouthWarehouse, DetailsClass, int>.Entry("Id", new Microsoft.LightSwitch.Details.Framework.Base.DetailsStub<DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<SouthWarehouse, DetailsClass, int>.Data>(_Id_Stub), new Func<SouthWarehouse, bool>(_Id_ComputeIsReadOnly), new Action<SouthWarehouse, EntityValidationResultsBuilder>(_Id_Validate), new Func<DetailsClass, int>(_Id_GetImplementationValue), new Action<DetailsClass, int>(_Id_SetImplementationValue), new Action<SouthWarehouse>(_Id_OnValueChanged));
-                    EffectiveDate = new Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<SouthWarehouse, DetailsClass, System.DateTime>.Entry("EffectiveDate", new Microsoft.LightSwitch.Details.Framework.Base.DetailsStub<DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<SouthWarehouse, DetailsClass, System.DateTime>.Data>(_EffectiveDate_Stub), new Func<SouthWarehouse, bool>(_EffectiveDate_ComputeIsReadOnly), new Action<SouthWarehouse, EntityValidationResultsBuilder>(_EffectiveDate_Validate), new Func<DetailsClass, System.DateTime>(_EffectiveDate_GetImplementationValue), new Action<DetailsClass, System.DateTime>(_EffectiveDate_SetImplementationValue), new Action<SouthWarehouse>(_EffectiveDate_OnValueChanged));
-                    Active = new Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<SouthWarehouse, DetailsClass, bool>.Entry("Active", new Microsoft.LightSwitch.Details.Framework.Base.DetailsStub<DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<SouthWarehouse, DetailsClass, bool>.Data>(_Active_Stub), new Func<SouthWarehouse, bool>(_Active_ComputeIsReadOnly), new Action<SouthWarehouse, EntityValidationResultsBuilder>(_Active_Validate), new Func<DetailsClass, bool>(_Active_GetImplementationValue), new Action<DetailsClass, bool>(_Active_SetImplementationValue), new Action<SouthWarehouse>(_Active_OnValueChanged));
-                    StatusMessage = new Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<SouthWarehouse, DetailsClass, string>.Entry("StatusMessage", new Microsoft.LightSwitch.Details.Framework.Base.DetailsStub<DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<SouthWarehouse, DetailsClass, string>.Data>(_StatusMessage_Stub), new Func<SouthWarehouse, bool>(_StatusMessage_ComputeIsReadOnly), new Action<SouthWarehouse, EntityValidationResultsBuilder>(_StatusMessage_Validate), new Func<DetailsClass, string>(_StatusMessage_GetImplementationValue), new Action<DetailsClass, string>(_StatusMessage_SetImplementationValue), new Action<SouthWarehouse>(_StatusMessage_OnValueChanged));
-                    Contact = new Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<SouthWarehouse, DetailsClass, string>.Entry("Contact", new Microsoft.LightSwitch.Details.Framework.Base.DetailsStub<DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<SouthWarehouse, DetailsClass, string>.Data>(_Contact_Stub), new Func<SouthWarehouse, bool>(_Contact_ComputeIsReadOnly), new Action<SouthWarehouse, EntityValidationResultsBuilder>(_Contact_Validate), new Func<DetailsClass, string>(_Contact_GetImplementationValue), new Action<DetailsClass, string>(_Contact_SetImplementationValue), new Action<SouthWarehouse>(_Contact_OnValueChanged));
+                    Id = new Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<SouthWarehouse, DetailsClass, int>.Entry("Id", _Id_Stub, _Id_ComputeIsReadOnly, _Id_Validate, _Id_GetImplementationValue, _Id_SetImplementationValue, _Id_OnValueChanged);
+                    EffectiveDate = new Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<SouthWarehouse, DetailsClass, System.DateTime>.Entry("EffectiveDate", _EffectiveDate_Stub, _EffectiveDate_ComputeIsReadOnly, _EffectiveDate_Validate, _EffectiveDate_GetImplementationValue, _EffectiveDate_SetImplementationValue, _EffectiveDate_OnValueChanged);
+                    Active = new Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<SouthWarehouse, DetailsClass, bool>.Entry("Active", _Active_Stub, _Active_ComputeIsReadOnly, _Active_Validate, _Active_GetImplementationValue, _Active_SetImplementationValue, _Active_OnValueChanged);
+                    StatusMessage = new Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<SouthWarehouse, DetailsClass, string>.Entry("StatusMessage", _StatusMessage_Stub, _StatusMessage_ComputeIsReadOnly, _StatusMessage_Validate, _StatusMessage_GetImplementationValue, _StatusMessage_SetImplementationValue, _StatusMessage_OnValueChanged);
+                    Contact = new Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<SouthWarehouse, DetailsClass, string>.Entry("Contact", _Contact_Stub, _Contact_ComputeIsReadOnly, _Contact_Validate, _Contact_GetImplementationValue, _Contact_SetImplementationValue, _Contact_OnValueChanged);
                 }
             }
 #region Interfaces

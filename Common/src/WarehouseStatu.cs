@@ -41,7 +41,7 @@ namespace LightSwitchApplication
             [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "10.0.0.0")]
             get
             {
-                return (DataWorkspace)((Microsoft.LightSwitch.Framework.Base.ObjectWithDetails<Microsoft.LightSwitch.Framework.EntitySet<WarehouseStatu>, Microsoft.LightSwitch.Details.Framework.EntitySetDetails<WarehouseStatu>>)((Microsoft.LightSwitch.Details.Framework.Base.EntityDetails<WarehouseStatu, WarehouseStatu.DetailsClass>)this.Details).EntitySet).Details.DataService.Details.DataWorkspace;
+                return (DataWorkspace)this.Details.EntitySet.Details.DataService.Details.DataWorkspace;
             }
         }
         
@@ -152,8 +152,7 @@ namespace LightSwitchApplication
             }
             private static bool __WarehouseStatu_AllowSaveWithErrors(LightSwitchApplication.WarehouseStatu e)
             {
-                bool result = false;
-                return result;
+                return false;
             }
             
             public DetailsClass()
@@ -270,8 +269,7 @@ namespace LightSwitchApplication
                 }
                 private static bool _ID_ComputeIsReadOnly(LightSwitchApplication.WarehouseStatu e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
                 private static void _ID_Validate(LightSwitchApplication.WarehouseStatu e, Microsoft.LightSwitch.EntityValidationResultsBuilder r)
                 {
@@ -293,8 +291,7 @@ namespace LightSwitchApplication
                 }
                 private static bool _StatusMessage_ComputeIsReadOnly(LightSwitchApplication.WarehouseStatu e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
                 private static void _StatusMessage_Validate(LightSwitchApplication.WarehouseStatu e, Microsoft.LightSwitch.EntityValidationResultsBuilder r)
                 {
@@ -316,8 +313,7 @@ namespace LightSwitchApplication
                 }
                 private static bool _Warehouse_ComputeIsReadOnly(LightSwitchApplication.WarehouseStatu e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
                 private static void _Warehouse_Validate(LightSwitchApplication.WarehouseStatu e, Microsoft.LightSwitch.EntityValidationResultsBuilder r)
                 {
@@ -339,8 +335,7 @@ namespace LightSwitchApplication
                 }
                 private static bool _EffectiveDate_ComputeIsReadOnly(LightSwitchApplication.WarehouseStatu e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
                 private static void _EffectiveDate_Validate(LightSwitchApplication.WarehouseStatu e, Microsoft.LightSwitch.EntityValidationResultsBuilder r)
                 {

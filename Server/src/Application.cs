@@ -24,7 +24,7 @@ namespace LightSwitchApplication
         public Application(IApplicationDefinition applicationDefinition, IDispatcher logicDispatcher) : 
                 base(applicationDefinition, logicDispatcher)
         {
-            ApplicationDetails<Application, Application.DetailsClass>.Initialize(((Application)(this)));
+            ApplicationDetails<Application, Application.DetailsClass>.Initialize(this);
         }
 
         /// <summary>

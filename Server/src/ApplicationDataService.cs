@@ -94,26 +94,22 @@ namespace LightSwitchApplication
 
             private static bool __NorthWarehouses_CanInsert(ApplicationDataService d)
             {
-                bool canModify = true;
-                return canModify;
+                return true;
             }
 
             private static bool __NorthWarehouses_CanUpdate(ApplicationDataService d)
             {
-                bool canModify = true;
-                return canModify;
+                return true;
             }
 
             private static bool __NorthWarehouses_CanDelete(ApplicationDataService d)
             {
-                bool canModify = true;
-                return canModify;
+                return true;
             }
 
             private static bool __NorthWarehouses_CanRead(ApplicationDataService d)
             {
-                bool canModify = true;
-                return canModify;
+                return true;
             }
 
             private static void __NorthWarehouses_Inserting(ApplicationDataService d, NorthWarehouse e)
@@ -146,26 +142,22 @@ namespace LightSwitchApplication
 
             private static bool __SouthWarehouses_CanInsert(ApplicationDataService d)
             {
-                bool canModify = true;
-                return canModify;
+                return true;
             }
 
             private static bool __SouthWarehouses_CanUpdate(ApplicationDataService d)
             {
-                bool canModify = true;
-                return canModify;
+                return true;
             }
 
             private static bool __SouthWarehouses_CanDelete(ApplicationDataService d)
             {
-                bool canModify = true;
-                return canModify;
+                return true;
             }
 
             private static bool __SouthWarehouses_CanRead(ApplicationDataService d)
             {
-                bool canModify = true;
-                return canModify;
+                return true;
             }
 
             private static void __SouthWarehouses_Inserting(ApplicationDataService d, SouthWarehouse e)
@@ -198,26 +190,22 @@ namespace LightSwitchApplication
 
             private static bool __OrdersSet_CanInsert(ApplicationDataService d)
             {
-                bool canModify = true;
-                return canModify;
+                return true;
             }
 
             private static bool __OrdersSet_CanUpdate(ApplicationDataService d)
             {
-                bool canModify = true;
-                return canModify;
+                return true;
             }
 
             private static bool __OrdersSet_CanDelete(ApplicationDataService d)
             {
-                bool canModify = true;
-                return canModify;
+                return true;
             }
 
             private static bool __OrdersSet_CanRead(ApplicationDataService d)
             {
-                bool canModify = true;
-                return canModify;
+                return true;
             }
 
             private static void __OrdersSet_Inserting(ApplicationDataService d, Orders e)
@@ -284,8 +272,7 @@ namespace LightSwitchApplication
 
             private static IQueryable __NorthWarehouses_Single_PreprocessQuery(ApplicationDataService d, Object[] args)
             {
-                IQueryable<NorthWarehouse> q = ((IQueryable<NorthWarehouse>)(args[1]));
-                return q;
+                return (IQueryable<NorthWarehouse>)args[1];
             }
 
             private static bool __NorthWarehouses_SingleOrDefault_CanExecute(ApplicationDataService d, bool r)
@@ -307,8 +294,7 @@ namespace LightSwitchApplication
 
             private static IQueryable __NorthWarehouses_SingleOrDefault_PreprocessQuery(ApplicationDataService d, Object[] args)
             {
-                IQueryable<NorthWarehouse> q = ((IQueryable<NorthWarehouse>)(args[1]));
-                return q;
+                return (IQueryable<NorthWarehouse>)args[1];
             }
 
             private static bool __NorthWarehouses_All_CanExecute(ApplicationDataService d, bool r)
@@ -330,8 +316,7 @@ namespace LightSwitchApplication
 
             private static IQueryable __NorthWarehouses_All_PreprocessQuery(ApplicationDataService d, Object[] args)
             {
-                IQueryable<NorthWarehouse> q = ((IQueryable<NorthWarehouse>)(args[0]));
-                return q;
+                return (IQueryable<NorthWarehouse>)args[0];
             }
 
             private static bool __SouthWarehouses_Single_CanExecute(ApplicationDataService d, bool r)
@@ -353,8 +338,7 @@ namespace LightSwitchApplication
 
             private static IQueryable __SouthWarehouses_Single_PreprocessQuery(ApplicationDataService d, Object[] args)
             {
-                IQueryable<SouthWarehouse> q = ((IQueryable<SouthWarehouse>)(args[1]));
-                return q;
+                return (IQueryable<SouthWarehouse>)args[1];
             }
 
             private static bool __SouthWarehouses_SingleOrDefault_CanExecute(ApplicationDataService d, bool r)
@@ -376,8 +360,7 @@ namespace LightSwitchApplication
 
             private static IQueryable __SouthWarehouses_SingleOrDefault_PreprocessQuery(ApplicationDataService d, Object[] args)
             {
-                IQueryable<SouthWarehouse> q = ((IQueryable<SouthWarehouse>)(args[1]));
-                return q;
+                return (IQueryable<SouthWarehouse>)args[1];
             }
 
             private static bool __SouthWarehouses_All_CanExecute(ApplicationDataService d, bool r)
@@ -399,8 +382,7 @@ namespace LightSwitchApplication
 
             private static IQueryable __SouthWarehouses_All_PreprocessQuery(ApplicationDataService d, Object[] args)
             {
-                IQueryable<SouthWarehouse> q = ((IQueryable<SouthWarehouse>)(args[0]));
-                return q;
+                return (IQueryable<SouthWarehouse>)args[0];
             }
 
             private static bool __OrdersSet_Single_CanExecute(ApplicationDataService d, bool r)
@@ -422,8 +404,7 @@ namespace LightSwitchApplication
 
             private static IQueryable __OrdersSet_Single_PreprocessQuery(ApplicationDataService d, Object[] args)
             {
-                IQueryable<Orders> q = ((IQueryable<Orders>)(args[1]));
-                return q;
+                return (IQueryable<Orders>)args[1];
             }
 
             private static bool __OrdersSet_SingleOrDefault_CanExecute(ApplicationDataService d, bool r)
@@ -445,8 +426,7 @@ namespace LightSwitchApplication
 
             private static IQueryable __OrdersSet_SingleOrDefault_PreprocessQuery(ApplicationDataService d, Object[] args)
             {
-                IQueryable<Orders> q = ((IQueryable<Orders>)(args[1]));
-                return q;
+                return (IQueryable<Orders>)args[1];
             }
 
             private static bool __OrdersSet_All_CanExecute(ApplicationDataService d, bool r)
@@ -468,8 +448,7 @@ namespace LightSwitchApplication
 
             private static IQueryable __OrdersSet_All_PreprocessQuery(ApplicationDataService d, Object[] args)
             {
-                IQueryable<Orders> q = ((IQueryable<Orders>)(args[0]));
-                return q;
+                return (IQueryable<Orders>)args[0];
             }
         }
     }

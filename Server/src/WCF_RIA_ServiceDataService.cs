@@ -69,8 +69,7 @@ namespace LightSwitchApplication
             
             private static bool __WarehouseStatus_CanRead(WCF_RIA_ServiceDataService d)
             {
-                bool result = true;
-                return result;
+                return true;
             }
             
             private static void __WarehouseStatus_Validate(WCF_RIA_ServiceDataService d, WarehouseStatu e, EntitySetValidationResultsBuilder r)
@@ -113,8 +112,7 @@ namespace LightSwitchApplication
             
             private static IQueryable __GetAllStatusByWarehouse_PreprocessQuery(WCF_RIA_ServiceDataService d, object[] args)
             {
-                IQueryable<WarehouseStatu> result = ((IQueryable<WarehouseStatu>)(args[1]));
-                return result;
+                return (IQueryable<WarehouseStatu>)args[1];
             }
             
             private static bool __WarehouseStatus_Single_CanExecute(WCF_RIA_ServiceDataService d, bool r)
@@ -136,8 +134,7 @@ namespace LightSwitchApplication
             
             private static IQueryable __WarehouseStatus_Single_PreprocessQuery(WCF_RIA_ServiceDataService d, object[] args)
             {
-                IQueryable<WarehouseStatu> result = ((IQueryable<WarehouseStatu>)(args[2]));
-                return result;
+                return (IQueryable<WarehouseStatu>)args[2];
             }
             
             private static bool __WarehouseStatus_SingleOrDefault_CanExecute(WCF_RIA_ServiceDataService d, bool r)
@@ -159,8 +156,7 @@ namespace LightSwitchApplication
             
             private static IQueryable __WarehouseStatus_SingleOrDefault_PreprocessQuery(WCF_RIA_ServiceDataService d, object[] args)
             {
-                IQueryable<WarehouseStatu> result = ((IQueryable<WarehouseStatu>)(args[2]));
-                return result;
+                return (IQueryable<WarehouseStatu>)args[2];
             }
             
             private static bool __WarehouseStatus_All_CanExecute(WCF_RIA_ServiceDataService d, bool r)
@@ -182,8 +178,7 @@ namespace LightSwitchApplication
             
             private static IQueryable __WarehouseStatus_All_PreprocessQuery(WCF_RIA_ServiceDataService d, object[] args)
             {
-                IQueryable<WarehouseStatu> result = ((IQueryable<WarehouseStatu>)(args[0]));
-                return result;
+                return (IQueryable<WarehouseStatu>)args[0];
             }
         }
     }
