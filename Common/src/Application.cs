@@ -13,6 +13,6 @@ namespace LightSwitchApplication
                 return (Microsoft.LightSwitch.IApplication<DataWorkspace>)Microsoft.LightSwitch.Framework.Base.ApplicationProvider.Current;
             }
         }
-        #endregion
     }
+    #endregion
 }

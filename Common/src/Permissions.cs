@@ -15,4 +15,3 @@ namespace LightSwitchApplication
         }      
     }
 }
-#pragma warning restore 1591

@@ -155,7 +155,7 @@ namespace LightSwitchApplication
             /// <summary>
             /// Gets the collection of commands available on this entity type.
             /// </summary>
-            public Microsoft.LightSwitch.Details.Framework.EntityCommandSet<SouthWarehouse, DetailsClass> Commands
+            public new Microsoft.LightSwitch.Details.Framework.EntityCommandSet<SouthWarehouse, DetailsClass> Commands
             {
                 get
                 {
@@ -165,7 +165,7 @@ namespace LightSwitchApplication
             /// <summary>
             /// Gets the collection of methods available on this entity type.
             /// </summary>
-            public Microsoft.LightSwitch.Details.Framework.EntityMethodSet<SouthWarehouse, DetailsClass> Methods
+            public new Microsoft.LightSwitch.Details.Framework.EntityMethodSet<SouthWarehouse, DetailsClass> Methods
             {
                 get
                 {
@@ -175,7 +175,7 @@ namespace LightSwitchApplication
             /// <summary>
             /// Gets the collection of properties available on this entity type.
             /// </summary>
-            public DetailsClass.PropertySet Properties
+            public new DetailsClass.PropertySet Properties
             {
                 get
                 {
