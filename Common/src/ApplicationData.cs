@@ -51,27 +51,27 @@ namespace LightSwitchApplication
 
         public LightSwitchApplication.NorthWarehouse NorthWarehouses_Single(Nullable<int> Id)
         {
-            return ((Microsoft.LightSwitch.Details.Framework.Base.MethodInvocation<LightSwitchApplication.ApplicationData, LightSwitchApplication.ApplicationData.DetailsClass, LightSwitchApplication.NorthWarehouse>)base.Details.Methods.NorthWarehouses_Single.CreateInvocation(Id)).Execute();
+            return base.Details.Methods.NorthWarehouses_Single.CreateInvocation(Id).Execute();
         }
         public LightSwitchApplication.NorthWarehouse NorthWarehouses_SingleOrDefault(Nullable<int> Id)
         {
-            return ((Microsoft.LightSwitch.Details.Framework.Base.MethodInvocation<LightSwitchApplication.ApplicationData, LightSwitchApplication.ApplicationData.DetailsClass, LightSwitchApplication.NorthWarehouse>)base.Details.Methods.NorthWarehouses_SingleOrDefault.CreateInvocation(Id)).Execute();
+            return base.Details.Methods.NorthWarehouses_SingleOrDefault.CreateInvocation(Id).Execute();
         }
         public LightSwitchApplication.SouthWarehouse SouthWarehouses_Single(Nullable<int> Id)
         {
-            return ((Microsoft.LightSwitch.Details.Framework.Base.MethodInvocation<LightSwitchApplication.ApplicationData, LightSwitchApplication.ApplicationData.DetailsClass, LightSwitchApplication.SouthWarehouse>)base.Details.Methods.SouthWarehouses_Single.CreateInvocation(Id)).Execute();
+            return base.Details.Methods.SouthWarehouses_Single.CreateInvocation(Id).Execute();
         }
         public LightSwitchApplication.SouthWarehouse SouthWarehouses_SingleOrDefault(Nullable<int> Id)
         {
-            return ((Microsoft.LightSwitch.Details.Framework.Base.MethodInvocation<LightSwitchApplication.ApplicationData, LightSwitchApplication.ApplicationData.DetailsClass, LightSwitchApplication.SouthWarehouse>)base.Details.Methods.SouthWarehouses_SingleOrDefault.CreateInvocation(Id)).Execute();
+            return base.Details.Methods.SouthWarehouses_SingleOrDefault.CreateInvocation(Id).Execute();
         }
         public LightSwitchApplication.Orders OrdersSet_Single(Nullable<int> Id)
         {
-            return ((Microsoft.LightSwitch.Details.Framework.Base.MethodInvocation<LightSwitchApplication.ApplicationData, LightSwitchApplication.ApplicationData.DetailsClass, LightSwitchApplication.Orders>)base.Details.Methods.OrdersSet_Single.CreateInvocation(Id)).Execute();
+            return base.Details.Methods.OrdersSet_Single.CreateInvocation(Id).Execute();
         }
         public LightSwitchApplication.Orders OrdersSet_SingleOrDefault(Nullable<int> Id)
         {
-            return ((Microsoft.LightSwitch.Details.Framework.Base.MethodInvocation<LightSwitchApplication.ApplicationData, LightSwitchApplication.ApplicationData.DetailsClass, LightSwitchApplication.Orders>)base.Details.Methods.OrdersSet_SingleOrDefault.CreateInvocation(Id)).Execute();
+            return base.Details.Methods.OrdersSet_SingleOrDefault.CreateInvocation(Id).Execute();
         }
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "10.0.0.0")]
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -31,15 +31,15 @@ namespace LightSwitchApplication
 
         public Microsoft.LightSwitch.IDataServiceQueryable<LightSwitchApplication.WarehouseStatu> GetAllStatusByWarehouse(string Warehouse)
         {
-            return ((Microsoft.LightSwitch.Details.Framework.Base.MethodInvocation<LightSwitchApplication.WCF_RIA_ServiceData, LightSwitchApplication.WCF_RIA_ServiceData.DetailsClass, Microsoft.LightSwitch.IDataServiceQueryable<LightSwitchApplication.WarehouseStatu>>)base.Details.Methods.GetAllStatusByWarehouse.CreateInvocation(Warehouse)).Execute();
+            return base.Details.Methods.GetAllStatusByWarehouse.CreateInvocation(Warehouse).Execute();
         }
         public LightSwitchApplication.WarehouseStatu WarehouseStatus_Single(Nullable<int> ID, string Warehouse)
         {
-            return ((Microsoft.LightSwitch.Details.Framework.Base.MethodInvocation<LightSwitchApplication.WCF_RIA_ServiceData, LightSwitchApplication.WCF_RIA_ServiceData.DetailsClass, LightSwitchApplication.WarehouseStatu>)base.Details.Methods.WarehouseStatus_Single.CreateInvocation(ID, Warehouse)).Execute();
+            return base.Details.Methods.WarehouseStatus_Single.CreateInvocation(ID, Warehouse).Execute();
         }
         public LightSwitchApplication.WarehouseStatu WarehouseStatus_SingleOrDefault(Nullable<int> ID, string Warehouse)
         {
-            return ((Microsoft.LightSwitch.Details.Framework.Base.MethodInvocation<LightSwitchApplication.WCF_RIA_ServiceData, LightSwitchApplication.WCF_RIA_ServiceData.DetailsClass, LightSwitchApplication.WarehouseStatu>)base.Details.Methods.WarehouseStatus_SingleOrDefault.CreateInvocation(ID, Warehouse)).Execute();
+            return base.Details.Methods.WarehouseStatus_SingleOrDefault.CreateInvocation(ID, Warehouse).Execute();
         }
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "10.0.0.0")]
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -36,7 +36,7 @@ namespace LightSwitchApplication
         {
             get
             {
-                return ((Application)(ServerApplication<Application, Application.DetailsClass>.Current));
+                return ServerApplication<Application, Application.DetailsClass>.Current;
             }
         }
 
